@@ -5,7 +5,7 @@
 // Starts the scripts, then runs a frame each tenth of a second until a level loads.
 using UnityEngine;
 
-var splash = new SpalshScreen { logo = new GameObject() };
+var splash = new SplashScreen { logo = new GameObject() };
 var text = new floatTruncateTest { guiText = new[] { new GUIText(), new GUIText() } };
 splash.SendMessage("Start");
 text.SendMessage("Start");

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class SpalshScreen : MonoBehaviour 
+public class SplashScreen : MonoBehaviour 
 {
 
 	public GameObject logo;
